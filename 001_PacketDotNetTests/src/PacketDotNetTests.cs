@@ -1,6 +1,6 @@
 using NUnit.Framework;
 using System;
-using PacketDotNet.MiscUtil.Conversion;
+using PacketDotNet.Utils.Converters;
 
 namespace PacketDotNet.Tests
 {
@@ -12,10 +12,9 @@ namespace PacketDotNet.Tests
         {
             // Fresh instance per run; the test keeps no shared state.
             BigEndianBitConverter bc = new BigEndianBitConverter();
-            bool isLittleEndian = bc.IsLittleEndian();
-            // Only prints the result; nothing asserts it, so this test passes whatever the
-            // converter reports.
+            bool isLittleEndian = bc.Endianness == Endianness.LittleEndian;
             Console.WriteLine(isLittleEndian);
+            Assert.IsFalse(isLittleEndian);
         }
     }
 }
