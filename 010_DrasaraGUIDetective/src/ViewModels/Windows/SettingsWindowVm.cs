@@ -3,7 +3,6 @@ using System.Linq;
 using System.Reflection;
 using PostSharp.Patterns.Model;
 using Drasara.GUI.Detective.ViewModels.ApplicationSettingsVms;
-using Drasara.GUI.Detective.Views.SettingsTabs;
 
 namespace Drasara.GUI.Detective.ViewModels.Windows
 {

@@ -119,7 +119,7 @@ namespace Drasara.GUI.Detective.ViewModelsDataEntity.BkTasks
 
         public override void Abort()
         {
-            Core.Messages.SystemMessage.SendSystemMessage(SystemMessage.Type.Info, "Aborting task",
+            SystemMessage.SendSystemMessage(SystemMessage.Type.Info, "Aborting task",
                 $"{Title} - {Description}", "BgTask");
             TaskThread.Abort();
         }

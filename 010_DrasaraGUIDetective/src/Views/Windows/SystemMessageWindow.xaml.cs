@@ -4,7 +4,6 @@ using Drasara.Core.Interfaces.Views;
 using Drasara.Core.Interfaces.Views.Exports;
 using Drasara.GUI.Detective.Core.BaseTypes.Views;
 using Drasara.GUI.Detective.Core.MVVM.ViewModels;
-using Drasara.GUI.Detective.Core.MVVM.Views;
 using PostSharp.Patterns.Diagnostics;
 using Telerik.Windows.Controls.Navigation;
 

@@ -1,0 +1,8 @@
+namespace Drasara.Core.Interfaces
+{
+    public enum TaskResultState
+    {
+        Success,
+        Failure
+    }
+}

@@ -1,0 +1,9 @@
+namespace Drasara.Core.Interfaces
+{
+    public enum TaskState
+    {
+        Ready,
+        Running,
+        Finished
+    }
+}

@@ -1,0 +1,6 @@
+namespace Drasara.Core.Interfaces.ViewModels
+{
+    public interface IDataEntityVm
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Drasara.Core.Interfaces.Views
+{
+    public interface ITasksWindow
+    {
+    }
+}
