@@ -13,6 +13,7 @@ namespace Drasara.AnalyzerVoIP.Views
 
         public VoIPOverviewView()
         {
+            InitializeComponent();
         }
         #endregion
 

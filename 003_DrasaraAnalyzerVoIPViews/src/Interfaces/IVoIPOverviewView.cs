@@ -1,0 +1,6 @@
+namespace Drasara.AnalyzerVoIP.Interfaces
+{
+    public interface IVoIPOverviewView
+    {
+    }
+}

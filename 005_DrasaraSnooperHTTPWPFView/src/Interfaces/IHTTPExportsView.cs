@@ -1,0 +1,6 @@
+namespace Drasara.SnooperHTTP.Interfaces
+{
+    public interface IHTTPExportsView
+    {
+    }
+}
