@@ -19,6 +19,7 @@ namespace Drasara.Tests
             Assert.IsNotNull(container.Resolve<SnooperFacebook.SnooperFacebook>());
             Assert.IsNotNull(container.Resolve<SnooperHTTP.SnooperHTTP>());
             Assert.IsFalse(container.Kernel.HasComponent(typeof(SnooperFacebookWindsorInstaller)));
+            Assert.IsFalse(container.Kernel.HasComponent(typeof(SnooperHTTP.Interfaces.IHTTPExportsView)));
         }
     }
 }

@@ -10,7 +10,7 @@ using Drasara.Core.Interfaces.Views.Exports;
 namespace Drasara.Detective.Infrastructure
 {
     /// <summary>
-    /// Registers the components of the assemblies that its descriptor describes, leaving out the
+    /// Registers the concrete classes of the assemblies that its descriptor describes, leaving out the
     /// installers and the views that register themselves (the start registers those, once).
     /// </summary>
     public abstract class DetectiveIvestigationWindsorInstallerBase : IWindsorInstaller
@@ -36,7 +36,7 @@ namespace Drasara.Detective.Infrastructure
         private class AssembliesDescriptor : FromAssemblyDescriptor
         {
             public AssembliesDescriptor(IEnumerable<Assembly> assemblies)
-                : base(assemblies, null)
+                : base(assemblies, type => type.IsClass && !type.IsAbstract)
             {
             }
         }
