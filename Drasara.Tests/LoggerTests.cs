@@ -67,7 +67,10 @@ namespace Drasara.Tests
         [Test]
         public void InvestigationChangedMovesLoggingToTheInvestigationsLogsFolder()
         {
+            var settingsFolder = NewFolder();
             var folder = NewFolder();
+            Logger.Logger.Instance.SettingsChanged(settingsFolder);
+            LogActionAndException("settings action", "settings failure");
 
             Logger.Logger.Instance.InvestigationChanged(new Investigation
             {
@@ -76,6 +79,7 @@ namespace Drasara.Tests
             LogActionAndException("investigation action", "investigation failure");
 
             StringAssert.Contains("investigation action", TodaysLog(folder));
+            StringAssert.DoesNotContain("investigation action", TodaysLog(settingsFolder));
         }
 
         [Test]

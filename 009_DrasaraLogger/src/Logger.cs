@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Threading.Tasks;
 using log4net;
 using log4net.Core;
 using log4net.Layout;
@@ -48,9 +47,7 @@ namespace Drasara.Logger
         {
             _logger = LogManager.GetLogger(_loggerName);
             _loggingDirectoryPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), Properties.Settings.Default.AppDataLogPath);
-            // Configuration runs on a background task, so events logged right after startup may
-            // arrive before any appender is attached.
-            Task.Factory.StartNew(Configure);
+            Configure();
         }
 
         public bool IsDebugEnabled
@@ -125,7 +122,9 @@ namespace Drasara.Logger
             bufferingAppender.AddAppender(rollingAppender);
             bufferingAppender.ActivateOptions();
 
-            // Each call adds another buffering appender to the root without removing earlier ones.
+            // Each call replaces the root's appenders; closing the old ones flushes their buffers to
+            // the old folder.
+            hierarchy.Root.RemoveAllAppenders();
             hierarchy.Root.AddAppender(bufferingAppender);
             hierarchy.Root.Level = Level.Info;
             hierarchy.Configured = true;
@@ -172,8 +171,7 @@ namespace Drasara.Logger
                 Directory.CreateDirectory(path);
             }
             _loggingDirectoryPath = path;
-            // The lock serialises reconfiguration between callers of this method; the
-            // constructor's background Configure does not take it.
+            // The lock serialises reconfiguration between callers of this method.
             lock (_lock)
             {
                 Configure();
