@@ -65,6 +65,21 @@ namespace Drasara.Tests
         }
 
         [Test]
+        public void SettingsChangedThatFailsKeepsTheSavedFolder()
+        {
+            var folder = NewFolder();
+            Logger.Logger.Instance.SettingsChanged(folder);
+            var file = Path.Combine(folder, "file");
+            File.WriteAllText(file, "");
+
+            Logger.Logger.Instance.SettingsChanged(null);
+            Logger.Logger.Instance.SettingsChanged(Path.Combine(file, "logs"));
+
+            Settings.Default.Reload();
+            Assert.AreEqual(folder, Settings.Default.AppDataLogPath);
+        }
+
+        [Test]
         public void InvestigationChangedMovesLoggingToTheInvestigationsLogsFolder()
         {
             var settingsFolder = NewFolder();

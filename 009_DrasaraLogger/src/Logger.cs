@@ -102,7 +102,7 @@ namespace Drasara.Logger
 
             var layout = new PatternLayout
             {
-                ConversionPattern = "%date{yyyy-MM-dd} %date{hh:mm:ss.ff}  [%level]  %message%newline"
+                ConversionPattern = "%date{yyyy-MM-dd} %date{HH:mm:ss.ff}  [%level]  %message%newline"
             };
             rollingAppender.Layout = layout;
             layout.ActivateOptions();
@@ -149,14 +149,15 @@ namespace Drasara.Logger
             try
             {
                 ChangeLoggingDirectoryPath(path);
+                // The setting is saved only when changing the folder did not fail; a null path
+                // keeps the current folder, and that is what is saved.
+                Properties.Settings.Default.AppDataLogPath = _loggingDirectoryPath;
+                Properties.Settings.Default.Save();
             }
             catch (Exception)
             {
                 Debugger.Break();
             }
-            // The setting is saved even when changing the folder failed.
-            Properties.Settings.Default.AppDataLogPath = path;
-            Properties.Settings.Default.Save();
         }
 
         private void ChangeLoggingDirectoryPath(string path)
