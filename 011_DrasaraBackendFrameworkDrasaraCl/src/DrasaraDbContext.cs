@@ -115,10 +115,13 @@ namespace Drasara.Backend.Framework.DrasaraCloud.Database
 
 		private void DeleteCapture(PmCaptureBase capture)
 		{
-			// Frames and derived CaptureL4 rows go first so nothing still references the capture
-			// when it is removed.
+			// Frames, derived CaptureL4 rows and the capture's rows in the conversation join tables
+			// go first so nothing still references the capture when it is removed.
 			Frames.Where((PmFrameBase f) => f.PmCaptureId == capture.Id).Delete();
 			CaptureL4s.Where((CaptureL4 c) => c.OriginalCaptureId == capture.Id).Delete();
+			Database.ExecuteSqlCommand("DELETE FROM [PmCaptureL3Conversation] WHERE [PmCaptureRefId] = @p0", capture.Id);
+			Database.ExecuteSqlCommand("DELETE FROM [PmCaptureL4Conversation] WHERE [PmCaptureRefId] = @p0", capture.Id);
+			Database.ExecuteSqlCommand("DELETE FROM [PmCaptureL7Conversation] WHERE [PmCaptureRefId] = @p0", capture.Id);
 			Captures.Where((PmCaptureBase c) => c.Id == capture.Id).Delete();
 		}
 
@@ -135,6 +138,7 @@ namespace Drasara.Backend.Framework.DrasaraCloud.Database
 				DeleteL4Conversation(item);
 			}
 			L3ConversationStatistics.Where((L3ConversationStatistics l3S) => l3S.L3ConversationId == l3C.Id).Delete();
+			Database.ExecuteSqlCommand("DELETE FROM [PmCaptureL3Conversation] WHERE [L3ConversationRefId] = @p0", l3C.Id);
 			L3Conversations.Where((L3Conversation l3) => l3.Id == l3C.Id).Delete();
 		}
 
@@ -158,18 +162,22 @@ namespace Drasara.Backend.Framework.DrasaraCloud.Database
 			{
 				L4ConversationRefId = null
 			});
+			Database.ExecuteSqlCommand("DELETE FROM [PmCaptureL4Conversation] WHERE [L4ConversationRefId] = @p0", l4C.Id);
 			L4Conversations.Where((L4Conversation l4) => l4.Id == l4C.Id).Delete();
 		}
 
 		private void DeleteL7Conversation(L7Conversation l7C)
 		{
-			// Statistics, frames and PDUs are removed before the conversation row.
+			// Statistics, frames, PDUs and join-table rows are removed before the conversation row.
+			// The PDUs are loaded into a list first because deleting each one issues its own
+			// commands against the table being read.
 			L7ConversationStatistics.Where((L7ConversationStatistics l7S) => l7S.L7ConversationId == l7C.Id).Delete();
 			Frames.Where((PmFrameBase f) => f.L7ConversationRefId == l7C.Id).Delete();
-			foreach (L7PDU item in L7Pdus.Where((L7PDU l7P) => l7P.L7ConversationId == l7C.Id))
+			foreach (L7PDU item in L7Pdus.Where((L7PDU l7P) => l7P.L7ConversationId == l7C.Id).ToList())
 			{
 				DeleteL7Pdu(item);
 			}
+			Database.ExecuteSqlCommand("DELETE FROM [PmCaptureL7Conversation] WHERE [L7ConversationRefId] = @p0", l7C.Id);
 			L7Conversations.Where((L7Conversation l7) => l7.Id == l7C.Id).Delete();
 		}
 
@@ -185,8 +193,8 @@ namespace Drasara.Backend.Framework.DrasaraCloud.Database
 			// pageoffset is a 1-based position: index 0 becomes SequenceNumber 1, so pageoffset 11
 			// with count 10 yields items 11 to 20, and pageoffset 0 or 1 both start at the first
 			// item. Everything after AsEnumerable runs in memory, so skipped rows are still read
-			// from the source. query must not be null, since Select throws on a null source.
-			return query.AsEnumerable().Select((e, index) => new
+			// from the source. Without a query the whole set of T is paged.
+			return (query ?? Set<T>()).AsEnumerable().Select((e, index) => new
 				{
 					SequenceNumber = index + 1,
 					entity = e
@@ -197,8 +205,8 @@ namespace Drasara.Backend.Framework.DrasaraCloud.Database
 		}
 
 		/// <summary>
-		/// Every exception is caught here and none reaches the caller, so a result of 0 means
-		/// either nothing was saved or saving failed.
+		/// Every exception breaks into an attached debugger and is then rethrown to the caller, so a
+		/// result of 0 means that nothing was saved.
 		/// </summary>
 		public override int SaveChanges()
 		{
@@ -210,30 +218,37 @@ namespace Drasara.Backend.Framework.DrasaraCloud.Database
 			catch (global::System.Data.Entity.Infrastructure.DbUpdateException)
 			{
 				Debugger.Break();
+				throw;
 			}
 			catch (global::System.Data.Entity.Validation.DbEntityValidationException)
 			{
 				Debugger.Break();
+				throw;
 			}
 			catch (NotSupportedException)
 			{
 				Debugger.Break();
+				throw;
 			}
 			catch (ObjectDisposedException)
 			{
 				Debugger.Break();
+				throw;
 			}
 			catch (InvalidOperationException)
 			{
 				Debugger.Break();
+				throw;
 			}
 			catch (System.Data.EntityException)
 			{
 				Debugger.Break();
+				throw;
 			}
 			catch (Exception)
 			{
 				Debugger.Break();
+				throw;
 			}
 			return result;
 		}

@@ -269,8 +269,8 @@ namespace Drasara.Backend.Framework.DrasaraCloud.Database
                 dbcontext.PullPageOfEntitiesFromDatabaseIncludeWithReferences<L7Conversation>(10, 10, false,
                     dbcontext.L7Conversations);
             Assert.IsFalse(l7 == null);
-            // Any exception while reading breaks into an attached debugger and is then swallowed,
-            // so a failure in this loop never fails the test.
+            // Any exception while reading breaks into an attached debugger and is then rethrown,
+            // so a failure in this loop fails the test.
             try
             {
                 foreach (var l in l7)
@@ -282,7 +282,7 @@ namespace Drasara.Backend.Framework.DrasaraCloud.Database
                     Console.WriteLine(l.FirstSeen);
                     Console.WriteLine(l.LastSeen);
                     // ConversationStats is dereferenced without a check; a null value throws and
-                    // ends up in the catch below.
+                    // fails the test through the catch below.
                     Console.WriteLine("stats " + l.ConversationStats.ExtractedBytes);
                     Console.WriteLine("l7 pdu " + l.L7PDUs.Count());
                     Console.WriteLine(l.ApplicationTags.Aggregate("", (current, tag) => current + tag + ":"));
@@ -295,6 +295,7 @@ namespace Drasara.Backend.Framework.DrasaraCloud.Database
             catch (Exception)
             {
                 System.Diagnostics.Debugger.Break();
+                throw;
             }
         }
 

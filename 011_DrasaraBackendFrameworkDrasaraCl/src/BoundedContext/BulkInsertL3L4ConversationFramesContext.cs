@@ -162,7 +162,7 @@ namespace Drasara.Backend.Framework.DrasaraCloud.Database.BoundedContext
         {
             // Only one L3/L4/frame batch runs at a time, so conversation ids and bulk sessions
             // from different batches never overlap. The semaphore is released only after the inner
-            // task finishes. If that task throws, it is never released.
+            // task finishes, also when that task throws.
             await _mutexBulkL3L4Frames.WaitAsync().ConfigureAwait(false);
 
             var task = Task.Run(() =>
@@ -337,8 +337,14 @@ namespace Drasara.Backend.Framework.DrasaraCloud.Database.BoundedContext
                 RunBulkInsertFramesTask(listFullFrames, true, bulkSession.BulkInsertSessionId);
             });
             _bulkTasks.Add(task);
-            await task;
-            _mutexBulkL3L4Frames.Release();
+            try
+            {
+                await task;
+            }
+            finally
+            {
+                _mutexBulkL3L4Frames.Release();
+            }
         }
 
         private void SetL3ConversationKeys(IEnumerable<L3Conversation> tableCollectionL3)
@@ -550,12 +556,18 @@ namespace Drasara.Backend.Framework.DrasaraCloud.Database.BoundedContext
                 {
                     if (!listFrames.IsNullOrEmpty())
                     {
-                        // At most 8 frame bulk inserts run at once. After a failure inside
-                        // BulkInsertFirst, the catch block releases the permit.
+                        // At most 8 frame bulk inserts run at once. The permit is released once
+                        // BulkInsertFirst returns or throws, and only then.
                         _semaphoreOnlyFewBulks.Wait();
-                        this.BulkInsertFirst(listFrames, OnCluster);
-                        Debugger.Log(0, "Debug", $"BULK FRAMES INSERT DONE, count {listFrames.Count} ");
-                        _semaphoreOnlyFewBulks.Release();
+                        try
+                        {
+                            this.BulkInsertFirst(listFrames, OnCluster);
+                            Debugger.Log(0, "Debug", $"BULK FRAMES INSERT DONE, count {listFrames.Count} ");
+                        }
+                        finally
+                        {
+                            _semaphoreOnlyFewBulks.Release();
+                        }
                     }
 
                     if (addBulkSession)
@@ -585,8 +597,10 @@ namespace Drasara.Backend.Framework.DrasaraCloud.Database.BoundedContext
                 }
                 catch (Exception e)
                 {
+                    // The failure is logged and rethrown, so the task faults and whoever waits on
+                    // BulkFrameTasks or BulkTasks sees it.
                     Debugger.Log(0, "Debug", e.Message);
-                    _semaphoreOnlyFewBulks.Release();
+                    throw;
                 }
             });
             _bulkFrameTasks.Add(task);
