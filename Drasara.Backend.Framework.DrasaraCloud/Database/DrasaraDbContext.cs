@@ -105,65 +105,65 @@ namespace Drasara.Backend.Framework.DrasaraCloud.Database
 			// Delete from EntityFramework.Extended runs a DELETE directly in the database;
 			// entities already loaded into this context are not updated and no SaveChanges is
 			// needed.
-			Frames.Where((PmFrameBase f) => f.Id == frame.Id).Delete();
+			Frames.Where(f => f.Id == frame.Id).Delete();
 		}
 
 		private void DeleteCaptureL4(CaptureL4 captureL4)
 		{
-			CaptureL4s.Where((CaptureL4 c) => c.Id == captureL4.Id).Delete();
+			CaptureL4s.Where(c => c.Id == captureL4.Id).Delete();
 		}
 
 		private void DeleteCapture(PmCaptureBase capture)
 		{
 			// Frames, derived CaptureL4 rows and the capture's rows in the conversation join tables
 			// go first so nothing still references the capture when it is removed.
-			Frames.Where((PmFrameBase f) => f.PmCaptureId == capture.Id).Delete();
-			CaptureL4s.Where((CaptureL4 c) => c.OriginalCaptureId == capture.Id).Delete();
+			Frames.Where(f => f.PmCaptureId == capture.Id).Delete();
+			CaptureL4s.Where(c => c.OriginalCaptureId == capture.Id).Delete();
 			Database.ExecuteSqlCommand("DELETE FROM [PmCaptureL3Conversation] WHERE [PmCaptureRefId] = @p0", capture.Id);
 			Database.ExecuteSqlCommand("DELETE FROM [PmCaptureL4Conversation] WHERE [PmCaptureRefId] = @p0", capture.Id);
 			Database.ExecuteSqlCommand("DELETE FROM [PmCaptureL7Conversation] WHERE [PmCaptureRefId] = @p0", capture.Id);
-			Captures.Where((PmCaptureBase c) => c.Id == capture.Id).Delete();
+			Captures.Where(c => c.Id == capture.Id).Delete();
 		}
 
 		private void DeleteL3Conversation(L3Conversation l3C)
 		{
 			// Order is frames, then each L4 conversation with its own dependents, then statistics,
 			// and the conversation row last.
-			Frames.Where((PmFrameBase f) => f.L3ConversationRefId == l3C.Id).Delete();
-			List<L4Conversation> enumerable = (from l4 in L4Conversations
+			Frames.Where(f => f.L3ConversationRefId == l3C.Id).Delete();
+			List<L4Conversation> l4Conversations = (from l4 in L4Conversations
 				where l4.L3ConversationRefId == l3C.Id
 				select l4).ToList();
-			foreach (L4Conversation item in enumerable)
+			foreach (L4Conversation l4Conversation in l4Conversations)
 			{
-				DeleteL4Conversation(item);
+				DeleteL4Conversation(l4Conversation);
 			}
-			L3ConversationStatistics.Where((L3ConversationStatistics l3S) => l3S.L3ConversationId == l3C.Id).Delete();
+			L3ConversationStatistics.Where(l3S => l3S.L3ConversationId == l3C.Id).Delete();
 			Database.ExecuteSqlCommand("DELETE FROM [PmCaptureL3Conversation] WHERE [L3ConversationRefId] = @p0", l3C.Id);
-			L3Conversations.Where((L3Conversation l3) => l3.Id == l3C.Id).Delete();
+			L3Conversations.Where(l3 => l3.Id == l3C.Id).Delete();
 		}
 
 		private void DeleteL4Conversation(L4Conversation l4C)
 		{
 			// The child conversations are loaded into a list first because deleting each one
 			// issues its own commands against the table being read.
-			List<L7Conversation> enumerable = (from l7 in L7Conversations
+			List<L7Conversation> l7Conversations = (from l7 in L7Conversations
 				where l7.L4ConversationRefId == l4C.Id
 				select l7).ToList();
-			foreach (L7Conversation item in enumerable)
+			foreach (L7Conversation l7Conversation in l7Conversations)
 			{
-				DeleteL7Conversation(item);
+				DeleteL7Conversation(l7Conversation);
 			}
-			L4ConversationStatistics.Where((L4ConversationStatistics l4S) => l4S.L4ConversationId == l4C.Id).Delete();
-			CaptureL4s.Where((CaptureL4 c) => c.L4ConversationId == l4C.Id).Delete();
+			L4ConversationStatistics.Where(l4S => l4S.L4ConversationId == l4C.Id).Delete();
+			CaptureL4s.Where(c => c.L4ConversationId == l4C.Id).Delete();
 			// Frames of this L4 conversation are kept and only detached by nulling their
 			// reference; frames of its L7 conversations were already deleted above. Cascade delete
 			// is off, so every reference must be gone before the conversation row is deleted.
-			Frames.Where((PmFrameBase f) => f.L4ConversationRefId == l4C.Id).Update(f => new PmFrameBase
+			Frames.Where(f => f.L4ConversationRefId == l4C.Id).Update(f => new PmFrameBase
 			{
 				L4ConversationRefId = null
 			});
 			Database.ExecuteSqlCommand("DELETE FROM [PmCaptureL4Conversation] WHERE [L4ConversationRefId] = @p0", l4C.Id);
-			L4Conversations.Where((L4Conversation l4) => l4.Id == l4C.Id).Delete();
+			L4Conversations.Where(l4 => l4.Id == l4C.Id).Delete();
 		}
 
 		private void DeleteL7Conversation(L7Conversation l7C)
@@ -171,20 +171,20 @@ namespace Drasara.Backend.Framework.DrasaraCloud.Database
 			// Statistics, frames, PDUs and join-table rows are removed before the conversation row.
 			// The PDUs are loaded into a list first because deleting each one issues its own
 			// commands against the table being read.
-			L7ConversationStatistics.Where((L7ConversationStatistics l7S) => l7S.L7ConversationId == l7C.Id).Delete();
-			Frames.Where((PmFrameBase f) => f.L7ConversationRefId == l7C.Id).Delete();
-			foreach (L7PDU item in L7Pdus.Where((L7PDU l7P) => l7P.L7ConversationId == l7C.Id).ToList())
+			L7ConversationStatistics.Where(l7S => l7S.L7ConversationId == l7C.Id).Delete();
+			Frames.Where(f => f.L7ConversationRefId == l7C.Id).Delete();
+			foreach (L7PDU pdu in L7Pdus.Where(l7P => l7P.L7ConversationId == l7C.Id).ToList())
 			{
-				DeleteL7Pdu(item);
+				DeleteL7Pdu(pdu);
 			}
 			Database.ExecuteSqlCommand("DELETE FROM [PmCaptureL7Conversation] WHERE [L7ConversationRefId] = @p0", l7C.Id);
-			L7Conversations.Where((L7Conversation l7) => l7.Id == l7C.Id).Delete();
+			L7Conversations.Where(l7 => l7.Id == l7C.Id).Delete();
 		}
 
 		private void DeleteL7Pdu(L7PDU pdu)
 		{
-			Frames.Where((PmFrameBase f) => f.L7PduRefId == pdu.Id).Delete();
-			L7Pdus.Where((L7PDU p) => p.Id == pdu.Id).Delete();
+			Frames.Where(f => f.L7PduRefId == pdu.Id).Delete();
+			L7Pdus.Where(p => p.Id == pdu.Id).Delete();
 		}
 
 		public IEnumerable<T> PullPageOfEntitiesFromDatabaseIncludeWithReferences<T>(int pageoffset, int count, bool alltheway = false, IEnumerable<T> query = null) where T : class
@@ -290,14 +290,13 @@ namespace Drasara.Backend.Framework.DrasaraCloud.Database
 			using (System.Data.SqlClient.SqlConnection sqlConnection = new System.Data.SqlClient.SqlConnection(Database.Connection.ConnectionString))
 			{
 				sqlConnection.Open();
-				System.Data.SqlClient.SqlCommand sqlCommand2;
 				using (System.Data.SqlClient.SqlCommand sqlCommand = new System.Data.SqlClient.SqlCommand())
 				{
 					sqlCommand.Connection = sqlConnection;
 					sqlCommand.CommandText = "";
-					(sqlCommand2 = sqlCommand).CommandText += "CREATE TYPE [" + mappedDataReader.SchemaName + "].[" + tableName + "Type] AS TABLE(";
+					sqlCommand.CommandText += "CREATE TYPE [" + mappedDataReader.SchemaName + "].[" + tableName + "Type] AS TABLE(";
 					sqlCommand.CommandText += "[PmCaptureRefId] [uniqueidentifier] NULL,";
-					(sqlCommand2 = sqlCommand).CommandText += "[" + typeof(T).Name + "RefId] [uniqueidentifier] NULL";
+					sqlCommand.CommandText += "[" + typeof(T).Name + "RefId] [uniqueidentifier] NULL";
 					sqlCommand.CommandText += ")";
 					sqlCommand.ExecuteNonQuery();
 				}
@@ -307,14 +306,14 @@ namespace Drasara.Backend.Framework.DrasaraCloud.Database
 				{
 					sqlCommand.Connection = sqlConnection;
 					sqlCommand.CommandText = "";
-					(sqlCommand2 = sqlCommand).CommandText += "CREATE PROCEDURE [" + mappedDataReader.SchemaName + "].[Insert_" + tableName + "]\n";
-					(sqlCommand2 = sqlCommand).CommandText += "     @tbl" + tableName + " [" + mappedDataReader.SchemaName + "].[" + tableName + "Type] READONLY\n";
+					sqlCommand.CommandText += "CREATE PROCEDURE [" + mappedDataReader.SchemaName + "].[Insert_" + tableName + "]\n";
+					sqlCommand.CommandText += "     @tbl" + tableName + " [" + mappedDataReader.SchemaName + "].[" + tableName + "Type] READONLY\n";
 					sqlCommand.CommandText += "AS\n";
 					sqlCommand.CommandText += "BEGIN\n";
 					sqlCommand.CommandText += "     SET NOCOUNT ON;\n";
-					(sqlCommand2 = sqlCommand).CommandText += "     INSERT INTO [" + mappedDataReader.SchemaName + "].[" + tableName + "](";
+					sqlCommand.CommandText += "     INSERT INTO [" + mappedDataReader.SchemaName + "].[" + tableName + "](";
 					sqlCommand.CommandText += "PmCaptureRefId, " + typeof(T).Name + "RefId)\n";
-					(sqlCommand2 = sqlCommand).CommandText += "     SELECT PmCaptureRefId, " + typeof(T).Name + "RefId FROM @tbl" + tableName + "\n";
+					sqlCommand.CommandText += "     SELECT PmCaptureRefId, " + typeof(T).Name + "RefId FROM @tbl" + tableName + "\n";
 					sqlCommand.CommandText += "END\n";
 					sqlCommand.ExecuteNonQuery();
 					sqlConnection.Close();
@@ -334,13 +333,12 @@ namespace Drasara.Backend.Framework.DrasaraCloud.Database
 				using (System.Data.SqlClient.SqlConnection sqlConnection = new System.Data.SqlClient.SqlConnection(Database.Connection.ConnectionString))
 				{
 					sqlConnection.Open();
-					System.Data.SqlClient.SqlCommand sqlCommand2;
 					using (System.Data.SqlClient.SqlCommand sqlCommand = new System.Data.SqlClient.SqlCommand())
 					{
 						sqlCommand.Connection = sqlConnection;
 						sqlCommand.CommandText = "";
-						(sqlCommand2 = sqlCommand).CommandText += "CREATE TYPE [" + mappedDataReader.SchemaName + "].[" + mappedDataReader.TableName + "Type] AS TABLE(";
-						bool flag = true;
+						sqlCommand.CommandText += "CREATE TYPE [" + mappedDataReader.SchemaName + "].[" + mappedDataReader.TableName + "Type] AS TABLE(";
+						bool firstColumn = true;
 						// Identity columns are left out so the database keeps generating them. A
 						// CLR type with no entry in Mappings falls back to int, except
 						// Discriminator, which becomes nvarchar(128). MaxLength 0 adds no length,
@@ -349,10 +347,10 @@ namespace Drasara.Backend.Framework.DrasaraCloud.Database
 						{
 							if (!col.Value.IsIdentity)
 							{
-								sqlCommand.CommandText += ((!flag) ? "," : "");
-								flag = false;
+								sqlCommand.CommandText += ((!firstColumn) ? "," : "");
+								firstColumn = false;
 								string value = "";
-								(sqlCommand2 = sqlCommand).CommandText += "[" + col.Value.ColumnName + "] [" + ((col.Value.Type != null && BulkInsertFirstParallelExtension.Mappings.TryGetValue(col.Value.Type, out value)) ? value : (col.Value.ColumnName.Equals("Discriminator") ? "nvarchar" : "int")) + "]" + ((col.Value.MaxLength != 0) ? ("(" + ((col.Value.MaxLength >= 4000) ? 4000 : col.Value.MaxLength) + ")") : "") + (col.Value.ColumnName.Equals("Discriminator") ? "(128)" : "") + " NULL";
+								sqlCommand.CommandText += "[" + col.Value.ColumnName + "] [" + ((col.Value.Type != null && BulkInsertFirstParallelExtension.Mappings.TryGetValue(col.Value.Type, out value)) ? value : (col.Value.ColumnName.Equals("Discriminator") ? "nvarchar" : "int")) + "]" + ((col.Value.MaxLength != 0) ? ("(" + ((col.Value.MaxLength >= 4000) ? 4000 : col.Value.MaxLength) + ")") : "") + (col.Value.ColumnName.Equals("Discriminator") ? "(128)" : "") + " NULL";
 							}
 						}
 						sqlCommand.CommandText += ")";
@@ -362,31 +360,31 @@ namespace Drasara.Backend.Framework.DrasaraCloud.Database
 					{
 						sqlCommand.Connection = sqlConnection;
 						sqlCommand.CommandText = "";
-						(sqlCommand2 = sqlCommand).CommandText += "CREATE PROCEDURE [" + mappedDataReader.SchemaName + "].[Insert_" + mappedDataReader.TableName + "]\n";
-						(sqlCommand2 = sqlCommand).CommandText += "     @tbl" + mappedDataReader.TableName + " [" + mappedDataReader.SchemaName + "].[" + mappedDataReader.TableName + "Type] READONLY\n";
+						sqlCommand.CommandText += "CREATE PROCEDURE [" + mappedDataReader.SchemaName + "].[Insert_" + mappedDataReader.TableName + "]\n";
+						sqlCommand.CommandText += "     @tbl" + mappedDataReader.TableName + " [" + mappedDataReader.SchemaName + "].[" + mappedDataReader.TableName + "Type] READONLY\n";
 						sqlCommand.CommandText += "AS\n";
 						sqlCommand.CommandText += "BEGIN\n";
 						sqlCommand.CommandText += "     SET NOCOUNT ON;\n";
-						(sqlCommand2 = sqlCommand).CommandText += "     INSERT INTO [" + mappedDataReader.SchemaName + "].[" + mappedDataReader.TableName + "](";
-						string text = "      SELECT ";
-						bool flag2 = true;
+						sqlCommand.CommandText += "     INSERT INTO [" + mappedDataReader.SchemaName + "].[" + mappedDataReader.TableName + "](";
+						string selectList = "      SELECT ";
+						bool firstColumn = true;
 						// The column list and the SELECT list come from the same walk over Cols
 						// with the same identity filter, so their positions line up with each
 						// other and with the table type.
-						foreach (KeyValuePair<int, IPropertyMap> col2 in mappedDataReader.Cols)
+						foreach (KeyValuePair<int, IPropertyMap> col in mappedDataReader.Cols)
 						{
-							if (!col2.Value.IsIdentity)
+							if (!col.Value.IsIdentity)
 							{
-								sqlCommand.CommandText += ((!flag2) ? "," : "");
-								text += (flag2 ? "" : ",");
-								flag2 = false;
-								sqlCommand.CommandText += col2.Value.ColumnName;
-								text += col2.Value.ColumnName;
+								sqlCommand.CommandText += ((!firstColumn) ? "," : "");
+								selectList += (firstColumn ? "" : ",");
+								firstColumn = false;
+								sqlCommand.CommandText += col.Value.ColumnName;
+								selectList += col.Value.ColumnName;
 							}
 						}
 						sqlCommand.CommandText += ")\n";
-						text = text + " FROM @tbl" + mappedDataReader.TableName + "\n";
-						sqlCommand.CommandText += text;
+						selectList = selectList + " FROM @tbl" + mappedDataReader.TableName + "\n";
+						sqlCommand.CommandText += selectList;
 						sqlCommand.CommandText += "END\n";
 						sqlCommand.ExecuteNonQuery();
 					}
@@ -402,59 +400,56 @@ namespace Drasara.Backend.Framework.DrasaraCloud.Database
 		protected override void OnModelCreating(DbModelBuilder modelBuilder)
 		{
 			// datetime2 accepts DateTime.MinValue, which the older datetime type rejects.
-			modelBuilder.Properties<DateTime>().Configure(delegate(global::System.Data.Entity.ModelConfiguration.Configuration.ConventionPrimitivePropertyConfiguration c)
-			{
-				c.HasColumnType("datetime2");
-			});
-			modelBuilder.Entity<PmFrameBase>().Property((PmFrameBase f) => f.Id).IsConcurrencyToken();
+			modelBuilder.Properties<DateTime>().Configure(c => c.HasColumnType("datetime2"));
+			modelBuilder.Entity<PmFrameBase>().Property(f => f.Id).IsConcurrencyToken();
 			// With cascade delete off, the database never removes dependent rows, so the Delete
 			// methods above remove them explicitly, children first.
 			modelBuilder.Conventions.Remove<global::System.Data.Entity.ModelConfiguration.Conventions.OneToManyCascadeDeleteConvention>();
 			modelBuilder.Conventions.Remove<global::System.Data.Entity.ModelConfiguration.Conventions.ManyToManyCascadeDeleteConvention>();
-			modelBuilder.Entity<PmCaptureBase>().HasMany((PmCaptureBase p) => p.FramesDB).WithOptional((PmFrameBase l) => l.PmCapture);
-			modelBuilder.Entity<PmCaptureBase>().HasMany((PmCaptureBase p) => p.L4ConversationsDB).WithMany((L4Conversation l) => l.Captures)
-				.Map(delegate(global::System.Data.Entity.ModelConfiguration.Configuration.ManyToManyAssociationMappingConfiguration pl)
+			modelBuilder.Entity<PmCaptureBase>().HasMany(p => p.FramesDB).WithOptional(l => l.PmCapture);
+			modelBuilder.Entity<PmCaptureBase>().HasMany(p => p.L4ConversationsDB).WithMany(l => l.Captures)
+				.Map(pl =>
 				{
 					pl.MapLeftKey("PmCaptureRefId");
 					pl.MapRightKey("L4ConversationRefId");
 					pl.ToTable("PmCaptureL4Conversation");
 				});
-			modelBuilder.Entity<PmCaptureBase>().HasMany((PmCaptureBase p) => p.L3ConversationsBD).WithMany((L3Conversation l) => l.Captures)
-				.Map(delegate(global::System.Data.Entity.ModelConfiguration.Configuration.ManyToManyAssociationMappingConfiguration pl)
+			modelBuilder.Entity<PmCaptureBase>().HasMany(p => p.L3ConversationsBD).WithMany(l => l.Captures)
+				.Map(pl =>
 				{
 					pl.MapLeftKey("PmCaptureRefId");
 					pl.MapRightKey("L3ConversationRefId");
 					pl.ToTable("PmCaptureL3Conversation");
 				});
-			modelBuilder.Entity<PmCaptureBase>().HasMany((PmCaptureBase p) => p.L7ConversationsDB).WithMany((L7Conversation l) => l.Captures)
-				.Map(delegate(global::System.Data.Entity.ModelConfiguration.Configuration.ManyToManyAssociationMappingConfiguration pl)
+			modelBuilder.Entity<PmCaptureBase>().HasMany(p => p.L7ConversationsDB).WithMany(l => l.Captures)
+				.Map(pl =>
 				{
 					pl.MapLeftKey("PmCaptureRefId");
 					pl.MapRightKey("L7ConversationRefId");
 					pl.ToTable("PmCaptureL7Conversation");
 				});
-			MethodInfo methodInfo = typeof(DbModelBuilder).GetMethod("Entity");
-			IEnumerable<MethodInfo> source = from m in typeof(global::System.Data.Entity.ModelConfiguration.EntityTypeConfiguration<>).GetMethods()
+			MethodInfo entityMethod = typeof(DbModelBuilder).GetMethod("Entity");
+			IEnumerable<MethodInfo> toTableMethods = from m in typeof(global::System.Data.Entity.ModelConfiguration.EntityTypeConfiguration<>).GetMethods()
 				where m.Name == "ToTable"
 				select m;
-			MethodInfo methodInfo2 = source.First((MethodInfo m) => m.GetParameters().Length == 1);
+			MethodInfo toTableMethod = toTableMethods.First(m => m.GetParameters().Length == 1);
 			// Any exception here is swallowed, which also skips the export table mappings below.
 			try
 			{
 				// Each type marked Persistent in the loaded and snooper assemblies is registered
 				// by calling Entity<T> through reflection. A type or assembly that throws is
 				// skipped silently and is simply absent from the model.
-				foreach (Assembly item in AppDomain.CurrentDomain.GetAssemblies().Concat(IoCInitializerFrameworkController.GetSnoopersAssemblies()))
+				foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies().Concat(IoCInitializerFrameworkController.GetSnoopersAssemblies()))
 				{
 					try
 					{
-						foreach (Type item2 in from p in item.GetTypes()
+						foreach (Type type in from p in assembly.GetTypes()
 							where p.GetCustomAttributes(typeof(PersistentAttribute), inherit: true).Any()
 							select p)
 						{
 							try
 							{
-								methodInfo.MakeGenericMethod(item2).Invoke(modelBuilder, new object[0]);
+								entityMethod.MakeGenericMethod(type).Invoke(modelBuilder, new object[0]);
 							}
 							catch (Exception)
 							{
@@ -467,14 +462,8 @@ namespace Drasara.Backend.Framework.DrasaraCloud.Database
 				}
 				// Each concrete subclass of SnooperExportBase gets its own table named after the
 				// class; the base class keeps its default mapping.
-				modelBuilder.Types().Where((Type t) => typeof(SnooperExportBase).IsAssignableFrom(t) && t != typeof(SnooperExportBase)).Configure(delegate(global::System.Data.Entity.ModelConfiguration.Configuration.ConventionTypeConfiguration t)
-				{
-					t.ToTable(t.ClrType.Name);
-				});
-				modelBuilder.Types().Where((Type t) => typeof(SnooperExportedObjectBase).IsAssignableFrom(t) && t != typeof(SnooperExportedObjectBase)).Configure(delegate(global::System.Data.Entity.ModelConfiguration.Configuration.ConventionTypeConfiguration t)
-				{
-					t.ToTable(t.ClrType.Name);
-				});
+				modelBuilder.Types().Where(t => typeof(SnooperExportBase).IsAssignableFrom(t) && t != typeof(SnooperExportBase)).Configure(t => t.ToTable(t.ClrType.Name));
+				modelBuilder.Types().Where(t => typeof(SnooperExportedObjectBase).IsAssignableFrom(t) && t != typeof(SnooperExportedObjectBase)).Configure(t => t.ToTable(t.ClrType.Name));
 			}
 			catch (Exception)
 			{

@@ -48,21 +48,21 @@ namespace Drasara.Backend.Framework.DrasaraCloud.Database
             foreach (var collection in controllerCaptureProcessor.BulkInsertTasks)
                 await Task.WhenAll(collection);
             watch.Stop();
-            using (var dbcontextt = WindsorContainer.Resolve<DrasaraDbContext>())
+            using (var dbcontext = WindsorContainer.Resolve<DrasaraDbContext>())
             {
                 // These are non-zero checks, not exact counts. Rows left by earlier tests also
                 // satisfy them, so they only prove the tables are not empty.
-                Assert.IsTrue(dbcontextt.Frames.Count() != 0);
-                Assert.IsTrue(dbcontextt.Captures.Count() != 0);
-                Assert.IsTrue(dbcontextt.L3Conversations.Count() != 0);
-                Assert.IsTrue(dbcontextt.L4Conversations.Count() != 0);
-                Assert.IsTrue(dbcontextt.L7Conversations.Count() != 0);
+                Assert.IsTrue(dbcontext.Frames.Count() != 0);
+                Assert.IsTrue(dbcontext.Captures.Count() != 0);
+                Assert.IsTrue(dbcontext.L3Conversations.Count() != 0);
+                Assert.IsTrue(dbcontext.L4Conversations.Count() != 0);
+                Assert.IsTrue(dbcontext.L7Conversations.Count() != 0);
 
-                Console.WriteLine("Count of Frames " + dbcontextt.Frames.Count());
-                Console.WriteLine("Count of Captures " + dbcontextt.Captures.Count());
-                Console.WriteLine("Count of L3Conversations " + dbcontextt.L3Conversations.Count());
-                Console.WriteLine("Count of L4Conversations " + dbcontextt.L4Conversations.Count());
-                Console.WriteLine("Count of L7Conversations " + dbcontextt.L7Conversations.Count());
+                Console.WriteLine("Count of Frames " + dbcontext.Frames.Count());
+                Console.WriteLine("Count of Captures " + dbcontext.Captures.Count());
+                Console.WriteLine("Count of L3Conversations " + dbcontext.L3Conversations.Count());
+                Console.WriteLine("Count of L4Conversations " + dbcontext.L4Conversations.Count());
+                Console.WriteLine("Count of L7Conversations " + dbcontext.L7Conversations.Count());
             }
 
             Console.WriteLine("### DB TESTS ### capture parse and add to db done");
